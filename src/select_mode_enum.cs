@@ -1,11 +1,11 @@
 using System;
 
 /// <summary>
-/// The @ prefix lets the member be named after the C# keyword select.
+/// Saved settings store the position, so free and select must keep their order.
 /// </summary>
 [Serializable]
 public enum select_mode_enum
 {
 	free,
-	@select
+	select
 }

@@ -1,12 +1,12 @@
 using System;
 
 /// <summary>
-/// The @ prefix keeps the member name clamp as written, so the name reads the same as the others.
+/// Saved settings store the position, so lerp, smoothstep and clamp must keep their order.
 /// </summary>
 [Serializable]
 public enum smooth_method_enum
 {
 	lerp,
 	smoothstep,
-	@clamp
+	clamp
 }

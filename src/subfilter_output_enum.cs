@@ -1,7 +1,7 @@
 using System;
 
 /// <summary>
-/// The @ prefix keeps the member name add as written; saved settings store the position, so keep
+/// Saved settings store the position, so keep
 /// max through subtract in order.
 /// </summary>
 [Serializable]
@@ -10,6 +10,6 @@ public enum subfilter_output_enum
 	max,
 	min,
 	average,
-	@add,
+	add,
 	subtract
 }
